@@ -19,6 +19,19 @@ public sealed class Plugin : StratumPlugin
 	{
 	}
 
+	public override IEnumerator OnRuntime(IStageContext<IEnumerator> ctx)
+	{
+		AssetPipeline<IEnumerator> pipeline = new(Directories.Resources);
+		AddRailAsset(pipeline);
+		AddRocketAsset(pipeline);
+		AddShotgAsset(pipeline);
+		AddWrenchAsset(pipeline);
+		AddDisposableAsset(pipeline);
+		AddGunAsset(pipeline);
+		foreach (Job<IEnumerator> job in pipeline.Jobs)
+			yield return job(ctx.Stage, Logger);
+	}
+
 	internal void AddRailAsset(AssetPipeline<IEnumerator> pipeline)
 	{
 		pipeline.AddAsset("h3vr.otherloader", "item", "rail");
